@@ -8,12 +8,14 @@ using System.Linq;
 using Microsoft.LightSwitch.Framework;
 using Microsoft.LightSwitch.Framework.Base;
 using Microsoft.LightSwitch;
-using Microsoft.LightSwitch.Server;
-using Microsoft.LightSwitch.Security.Server;
-using Microsoft.LightSwitch.Threading;
+using Microsoft.LightSwitch.Details.Framework;
+using Microsoft.LightSwitch.Details.Framework.Base;
 
 using LightSwitchApplication;
 using LightSwitchApplication.Implementation;
+
+[assembly: System.Data.Entity.Core.Objects.DataClasses.EdmSchemaAttribute()]
+[assembly: System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("LightSwitchApplication", "OrderDetail_Order", "Order", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(LightSwitchApplication.Implementation.Order), "OrderDetail", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(LightSwitchApplication.Implementation.OrderDetail), true)]
 
 // Entities ----------------
 
@@ -308,6 +310,11 @@ namespace LightSwitchApplication
                     d.ImplementationEntity.OrderDate = TruncateDate(v);
                 }
 
+                private static global::System.DateTime TruncateDate(global::System.DateTime v)
+                {
+                    return v.Date;
+                }
+
                 private static void _OrderDate_OnValueChanged(Order e)
                 {
                 }
@@ -365,10 +372,10 @@ namespace LightSwitchApplication.Implementation
     /// <remarks>
     /// DON'T EDIT: This class is auto-generated!
     /// </remarks>
-    public class ApplicationData : System.Data.Objects.ObjectContext
+    public class ApplicationData : System.Data.Entity.Core.Objects.ObjectContext
     {
-        private System.Data.Objects.ObjectSet<OrderDetail> _OrderDetails;
-        private System.Data.Objects.ObjectSet<Order> _Orders;
+        private System.Data.Entity.Core.Objects.ObjectSet<OrderDetail> _OrderDetails;
+        private System.Data.Entity.Core.Objects.ObjectSet<Order> _Orders;
 
         public ApplicationData() : 
                 base("name=ApplicationData", "ApplicationData")
@@ -380,12 +387,12 @@ namespace LightSwitchApplication.Implementation
         {
         }
 
-        public ApplicationData(System.Data.EntityClient.EntityConnection connection) : 
+        public ApplicationData(System.Data.Entity.Core.EntityClient.EntityConnection connection) : 
                 base(connection, "ApplicationData")
         {
         }
 
-        public System.Data.Objects.ObjectSet<OrderDetail> OrderDetails
+        public System.Data.Entity.Core.Objects.ObjectSet<OrderDetail> OrderDetails
         {
             get
             {
@@ -397,7 +404,7 @@ namespace LightSwitchApplication.Implementation
             }
         }
 
-        public System.Data.Objects.ObjectSet<Order> Orders
+        public System.Data.Entity.Core.Objects.ObjectSet<Order> Orders
         {
             get
             {
@@ -432,8 +439,8 @@ namespace LightSwitchApplication.Implementation
     [System.Diagnostics.DebuggerNonUserCode()]
     [System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [Serializable()]
-    [System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="LightSwitchApplication", Name="Order")]
-    public class Order : System.Data.Objects.DataClasses.EntityObject, LightSwitchApplication.Order.DetailsClass.IImplementation, Microsoft.LightSwitch.Internal.IEntityImplementation
+    [System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="LightSwitchApplication", Name="Order")]
+    public class Order : System.Data.Entity.Core.Objects.DataClasses.EntityObject, LightSwitchApplication.Order.DetailsClass.IImplementation, Microsoft.LightSwitch.Internal.IEntityImplementation
     {
         // Model of 'Order' data source entity type
         #region Factory Method
@@ -459,7 +466,7 @@ namespace LightSwitchApplication.Implementation
         /// <summary>
         /// No Documentation Found.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public int Id
         {
@@ -482,13 +489,13 @@ namespace LightSwitchApplication.Implementation
         /// <summary>
         /// No Documentation Found.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public byte[] RowVersion
         {
             get
             {
-                return System.Data.Objects.DataClasses.StructuralObject.GetValidValue(_RowVersion);
+                return System.Data.Entity.Core.Objects.DataClasses.StructuralObject.GetValidValue(_RowVersion);
             }
             set
             {
@@ -502,7 +509,7 @@ namespace LightSwitchApplication.Implementation
         /// <summary>
         /// No Documentation Found.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.DateTime OrderDate
         {
@@ -524,21 +531,21 @@ namespace LightSwitchApplication.Implementation
         /// <summary>
         /// No Documentation Found.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("LightSwitchApplication", "OrderDetail_Order", "OrderDetail")]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("LightSwitchApplication", "OrderDetail_Order", "OrderDetail")]
         [System.Runtime.Serialization.DataMemberAttribute()]
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.Xml.Serialization.SoapIgnoreAttribute()]
-        public System.Data.Objects.DataClasses.EntityCollection<OrderDetail> OrderDetails
+        public System.Data.Entity.Core.Objects.DataClasses.EntityCollection<OrderDetail> OrderDetails
         {
             get
             {
-                return ((System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<OrderDetail>("LightSwitchApplication.OrderDetail_Order", "OrderDetail");
+                return ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<OrderDetail>("LightSwitchApplication.OrderDetail_Order", "OrderDetail");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<OrderDetail>("LightSwitchApplication.OrderDetail_Order", "OrderDetail", value);
+                    ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<OrderDetail>("LightSwitchApplication.OrderDetail_Order", "OrderDetail", value);
                 }
             }
         }
@@ -600,8 +607,8 @@ namespace LightSwitchApplication.Implementation
     [System.Diagnostics.DebuggerNonUserCode()]
     [System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [Serializable()]
-    [System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="LightSwitchApplication", Name="OrderDetail")]
-    public class OrderDetail : System.Data.Objects.DataClasses.EntityObject, LightSwitchApplication.OrderDetail.DetailsClass.IImplementation, Microsoft.LightSwitch.Internal.IEntityImplementation
+    [System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="LightSwitchApplication", Name="OrderDetail")]
+    public class OrderDetail : System.Data.Entity.Core.Objects.DataClasses.EntityObject, LightSwitchApplication.OrderDetail.DetailsClass.IImplementation, Microsoft.LightSwitch.Internal.IEntityImplementation
     {
         // Model of 'OrderDetail' data source entity type
         #region Factory Method
@@ -631,7 +638,7 @@ namespace LightSwitchApplication.Implementation
         /// <summary>
         /// No Documentation Found.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public int Id
         {
@@ -654,13 +661,13 @@ namespace LightSwitchApplication.Implementation
         /// <summary>
         /// No Documentation Found.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public byte[] RowVersion
         {
             get
             {
-                return System.Data.Objects.DataClasses.StructuralObject.GetValidValue(_RowVersion);
+                return System.Data.Entity.Core.Objects.DataClasses.StructuralObject.GetValidValue(_RowVersion);
             }
             set
             {
@@ -674,7 +681,7 @@ namespace LightSwitchApplication.Implementation
         /// <summary>
         /// No Documentation Found.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string ProductName
         {
@@ -694,7 +701,7 @@ namespace LightSwitchApplication.Implementation
         /// <summary>
         /// No Documentation Found.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public bool ItemAvailable
         {
@@ -714,7 +721,7 @@ namespace LightSwitchApplication.Implementation
         /// <summary>
         /// No Documentation Found.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public int OrderDetail_Order
         {
@@ -744,7 +751,7 @@ namespace LightSwitchApplication.Implementation
         /// <summary>
         /// No Documentation Found.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("LightSwitchApplication", "OrderDetail_Order", "Order")]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("LightSwitchApplication", "OrderDetail_Order", "Order")]
         [System.Runtime.Serialization.DataMemberAttribute()]
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.Xml.Serialization.SoapIgnoreAttribute()]
@@ -752,11 +759,11 @@ namespace LightSwitchApplication.Implementation
         {
             get
             {
-                return ((System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<Order>("LightSwitchApplication.OrderDetail_Order", "Order").Value;
+                return ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<Order>("LightSwitchApplication.OrderDetail_Order", "Order").Value;
             }
             set
             {
-                ((System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<Order>("LightSwitchApplication.OrderDetail_Order", "Order").Value = value;
+                ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<Order>("LightSwitchApplication.OrderDetail_Order", "Order").Value = value;
             }
         }
         /// <summary>
@@ -764,17 +771,17 @@ namespace LightSwitchApplication.Implementation
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute()]
         [System.ComponentModel.BrowsableAttribute(false)]
-        public System.Data.Objects.DataClasses.EntityReference<global::LightSwitchApplication.Implementation.Order> OrderReference
+        public System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::LightSwitchApplication.Implementation.Order> OrderReference
         {
             get
             {
-                return ((System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<global::LightSwitchApplication.Implementation.Order>("LightSwitchApplication.OrderDetail_Order", "Order");
+                return ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<global::LightSwitchApplication.Implementation.Order>("LightSwitchApplication.OrderDetail_Order", "Order");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<global::LightSwitchApplication.Implementation.Order>("LightSwitchApplication.OrderDetail_Order", "Order", value);
+                    ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<global::LightSwitchApplication.Implementation.Order>("LightSwitchApplication.OrderDetail_Order", "Order", value);
                 }
             }
         }
