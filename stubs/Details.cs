@@ -1,5 +1,5 @@
 // Stand-in for the host runtime: entity details and their properties, written from src/'s calls alone.
-// Every value lives in the entity's implementation object; the details only pass it through.
+// Every value lives in the entity's implementation object; the details pass it through, keeping a reference's related entity until it changes.
 using System;
 using System.Collections;
 using System.Collections.Generic;
