@@ -80,6 +80,14 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
             Entity.OnPropertyChanged(propertyName);
         }
 
+        /// <summary>
+        /// The entity whose details host the implementation, or null.
+        /// </summary>
+        internal static TEntity EntityOf(IEntityImplementation implementation)
+        {
+            return ((EntityDetails<TEntity, TDetails>)implementation?.Host)?.Entity;
+        }
+
         public sealed class Entry
         {
             public Entry(Func<EntitySet<TEntity>, TEntity> createNew, Action<TEntity> created, Func<TEntity, bool> allowSaveWithErrors)
@@ -90,7 +98,7 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
 
     public abstract class EntityDetails<TEntity, TDetails, TImplementation, TPropertySet, TCommandSet, TMethodSet> : EntityDetails<TEntity, TDetails>
         where TEntity : EntityObject<TEntity, TDetails>
-        where TDetails : EntityDetails<TEntity, TDetails>, new()
+        where TDetails : EntityDetails<TEntity, TDetails, TImplementation, TPropertySet, TCommandSet, TMethodSet>, new()
         where TImplementation : IEntityImplementation
         where TPropertySet : EntityPropertySet<TEntity, TDetails>, new()
         where TCommandSet : new()
@@ -98,7 +106,7 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
     {
         protected EntityDetails()
         {
-            Properties = new TPropertySet { Details = (TDetails)(object)this };
+            Properties = new TPropertySet { Details = (TDetails)this };
         }
 
         public TImplementation ImplementationEntity
@@ -122,7 +130,7 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
             data = data ?? new EntityReferenceProperty<TEntity, TDetails, TValue>.Data();
             if (!data.Loaded)
             {
-                data.Value = ((EntityDetails<TValue, TValueDetails>)entry.GetCoreImplementationValue((TDetails)(object)this)?.Host)?.Entity;
+                data.Value = EntityDetails<TValue, TValueDetails>.EntityOf(entry.GetCoreImplementationValue((TDetails)this));
                 data.Loaded = true;
             }
             return data.Value;
@@ -150,7 +158,7 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
             where TValue : EntityObject<TValue, TValueDetails>
             where TValueDetails : EntityDetails<TValue, TValueDetails>, new()
         {
-            return entry.GetEntityCollection((TDetails)(object)this).Cast<IEntityImplementation>().Select(i => ((EntityDetails<TValue, TValueDetails>)i.Host).Entity);
+            return entry.GetEntityCollection((TDetails)this).Cast<IEntityImplementation>().Select(EntityDetails<TValue, TValueDetails>.EntityOf);
         }
     }
 
