@@ -37,7 +37,7 @@ namespace LightSwitchApplication
 
         [DebuggerNonUserCode()]
         [GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "14.0.0.0")]
-        public Order() : this((EntitySet<Order>)null) { }
+        public Order() : this(null) { }
         
         [DebuggerNonUserCode()]
         [GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "14.0.0.0")]

@@ -44,7 +44,7 @@ namespace LightSwitchApplication
         {
             get
             {
-                return (LightSwitchApplication.DataWorkspace)(((Microsoft.LightSwitch.Framework.EntitySet<LightSwitchApplication.OrderDetail>)(((Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<LightSwitchApplication.OrderDetail, LightSwitchApplication.OrderDetail.DetailsClass>)(this.Details)).EntitySet)).Details.DataService.Details.DataWorkspace);
+                return (LightSwitchApplication.DataWorkspace)this.Details.EntitySet.Details.DataService.Details.DataWorkspace;
             }
         }
         
@@ -438,7 +438,7 @@ namespace LightSwitchApplication
                 
                 private static void _Order_SetImplementationValue(LightSwitchApplication.OrderDetail.DetailsClass d, LightSwitchApplication.Order v)
                 {
-                    d.SetImplementationValue(LightSwitchApplication.OrderDetail.DetailsClass.PropertySetProperties.Order, ref d._Order, ((LightSwitchApplication.OrderDetail.DetailsClass.IImplementation i, Microsoft.LightSwitch.Internal.IEntityImplementation ev) => i.Order = ev), ((Microsoft.LightSwitch.Framework.Base.EntityObject<LightSwitchApplication.Order, LightSwitchApplication.Order.DetailsClass>)(v)));
+                    d.SetImplementationValue(LightSwitchApplication.OrderDetail.DetailsClass.PropertySetProperties.Order, ref d._Order, ((LightSwitchApplication.OrderDetail.DetailsClass.IImplementation i, Microsoft.LightSwitch.Internal.IEntityImplementation ev) => i.Order = ev), v);
                 }
 
                 private static void _Order_Refresh(LightSwitchApplication.OrderDetail.DetailsClass d)
