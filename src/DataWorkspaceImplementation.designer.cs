@@ -132,8 +132,7 @@ namespace LightSwitchApplication
         
             private static bool __Order_AllowSaveWithErrors(Order e) 
             {
-                bool result = false;
-                return result;
+                return false;
             }
 
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -150,7 +149,7 @@ namespace LightSwitchApplication
             
             static DetailsClass()
             {
-                 EntityStorageProperty<Order, DetailsClass, int>.Entry _Id = PropertySetProperties.Id;
+                _ = PropertySetProperties.Id;
             }
 
             public DetailsClass() {}
@@ -216,8 +215,7 @@ namespace LightSwitchApplication
 
                 private static bool _Id_ComputeIsReadOnly(Order e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
 
                 private static void _Id_Validate(Order e, EntityValidationResultsBuilder r)
@@ -254,8 +252,7 @@ namespace LightSwitchApplication
 
                 private static bool _RowVersion_ComputeIsReadOnly(Order e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
 
                 private static void _RowVersion_Validate(Order e, EntityValidationResultsBuilder r)
@@ -292,8 +289,7 @@ namespace LightSwitchApplication
 
                 private static bool _OrderDate_ComputeIsReadOnly(Order e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
 
                 private static void _OrderDate_Validate(Order e, EntityValidationResultsBuilder r)

@@ -153,7 +153,7 @@ namespace LightSwitchApplication
             {
                 __OrderDetailEntry = new Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<LightSwitchApplication.OrderDetail, LightSwitchApplication.OrderDetail.DetailsClass>.Entry(
                     CreateNew, Created, AllowSaveWithErrors);
-                var ignored0 = LightSwitchApplication.OrderDetail.DetailsClass.PropertySetProperties.Id;
+                _ = LightSwitchApplication.OrderDetail.DetailsClass.PropertySetProperties.Id;
             }
             
             private static LightSwitchApplication.OrderDetail CreateNew(Microsoft.LightSwitch.Framework.EntitySet<LightSwitchApplication.OrderDetail> es)
@@ -167,9 +167,7 @@ namespace LightSwitchApplication
             
             private static bool AllowSaveWithErrors(LightSwitchApplication.OrderDetail e)
             {
-                bool result;
-                result = false;
-                return result;
+                return false;
             }
             
             public DetailsClass()
@@ -297,9 +295,7 @@ namespace LightSwitchApplication
                 
                 private static bool _Id_ComputeIsReadOnly(LightSwitchApplication.OrderDetail e)
                 {
-                    bool result;
-                    result = false;
-                    return result;
+                    return false;
                 }
                 
                 private static void _Id_Validate(LightSwitchApplication.OrderDetail e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -327,9 +323,7 @@ namespace LightSwitchApplication
                 
                 private static bool _RowVersion_ComputeIsReadOnly(LightSwitchApplication.OrderDetail e)
                 {
-                    bool result;
-                    result = false;
-                    return result;
+                    return false;
                 }
                 
                 private static void _RowVersion_Validate(LightSwitchApplication.OrderDetail e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -357,9 +351,7 @@ namespace LightSwitchApplication
                 
                 private static bool _ProductName_ComputeIsReadOnly(LightSwitchApplication.OrderDetail e)
                 {
-                    bool result;
-                    result = false;
-                    return result;
+                    return false;
                 }
                 
                 private static void _ProductName_Validate(LightSwitchApplication.OrderDetail e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -387,9 +379,7 @@ namespace LightSwitchApplication
                 
                 private static bool _ItemAvailable_ComputeIsReadOnly(LightSwitchApplication.OrderDetail e)
                 {
-                    bool result;
-                    result = false;
-                    return result;
+                    return false;
                 }
                 
                 private static void _ItemAvailable_Validate(LightSwitchApplication.OrderDetail e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -417,9 +407,7 @@ namespace LightSwitchApplication
                 
                 private static bool _Order_ComputeIsReadOnly(LightSwitchApplication.OrderDetail e)
                 {
-                    bool result;
-                    result = false;
-                    return result;
+                    return false;
                 }
                 
                 private static void _Order_Validate(LightSwitchApplication.OrderDetail e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
