@@ -347,7 +347,7 @@ namespace LightSwitchApplication
                 );            
             }
         
-            public new interface IImplementation : global::Microsoft.LightSwitch.Internal.IEntityImplementation
+            public interface IImplementation : global::Microsoft.LightSwitch.Internal.IEntityImplementation
             {
                 int Id { get; set; }
                 byte[] RowVersion { get; set; }
